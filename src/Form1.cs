@@ -35,7 +35,7 @@ namespace Transponieren {
             //In 8 Bytes zerlegen
             for(i = 0;i < 8;i++) {
                 // Byte i holds bits 8i..8i+7, so byte 0 is the least significant byte.
-                bt_Zufall[i] = (byte)(((ulong)(ui_zufall & mask) >> (8*i)));
+                bt_Zufall[i] = (byte)((ui_zufall & mask) >> (8*i));
                 mask <<= 8;
             }
 
